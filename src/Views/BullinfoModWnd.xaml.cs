@@ -1,0 +1,29 @@
+using PBOX.SysNodeSet.Model;
+using PBOX.SysNodeSet.ViewModels;
+using PBOX.Domain.Services;
+using HSUF.Framework.Core.Plugin;
+using HSUF.Framework.Service;
+using HSUF.Wpf.Core;
+using HSUCF.WPF.Controls;
+using System.Windows;
+
+namespace PBOX.SysNodeSet.Views
+{
+    /// <summary>
+    /// Interaction logic for BullinfoModWnd.xaml
+    /// </summary>
+    public partial class BullinfoModWnd : UfcWindow
+    {
+        /// <summary>
+        /// Dialog for editing one bulletin; its fields are bound through BullinfoModVM.
+        /// </summary>
+        public BullinfoModWnd()
+        {
+            InitializeComponent();
+            // Attach the view model only after InitializeComponent, so the named controls it binds
+            // to already exist.
+            this.SetUfcViewModel<BullinfoModVM>();
+        }
+
+    }
+}
