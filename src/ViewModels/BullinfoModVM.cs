@@ -10,7 +10,6 @@ using HSUCF.WPF.Controls;
 using HSUF.Framework.Core.Plugin;
 using PBOX.SysNodeSet.Sdk.Model;
 using HSUF.Framework;
-using HSUF.Framework.Core.Commands;
 using PBOX.SysNodeSet.Sdk.Request;
 using PBOX.Domain;
 

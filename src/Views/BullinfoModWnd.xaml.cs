@@ -1,8 +1,5 @@
-using PBOX.SysNodeSet.Model;
 using PBOX.SysNodeSet.ViewModels;
-using PBOX.Domain.Services;
 using HSUF.Framework.Core.Plugin;
-using HSUF.Framework.Service;
 using HSUF.Wpf.Core;
 using HSUCF.WPF.Controls;
 using System.Windows;

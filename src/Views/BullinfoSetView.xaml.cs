@@ -1,6 +1,5 @@
 using PBOX.SysNodeSet.ViewModels;
 using HSUF.Framework.Core.Plugin;
-using HSUF.Framework.Service;
 using HSUF.Wpf.Core;
 using HSUCF.WPF.Controls;
 using System;

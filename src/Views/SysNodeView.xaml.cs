@@ -1,14 +1,6 @@
-using PBOX.SysNodeSet.Model;
 using PBOX.SysNodeSet.ViewModels;
-using PBOX.Domain.Data;
-using PBOX.Domain.Enums;
-using PBOX.Domain.Services;
 using HSUF.Framework.Core.Plugin;
-using HSUF.Framework.Service;
 using HSUF.Wpf.Core;
-using HSUCF.Data;
-using HSUCF.Ecs.HDataGridSupport;
-using HSUCF.Extension;
 using HSUCF.WPF.Controls;
 using System.Windows;
 using System.Windows.Controls;

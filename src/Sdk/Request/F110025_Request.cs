@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text;
-using HSUF.Wpf.Core.Common;
 using HSUCF.Communication;
 using HSUF.Wpf.Core.Sdk;
 using PBOX.SysNodeSet.Sdk.Response;

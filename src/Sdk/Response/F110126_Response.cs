@@ -1,5 +1,4 @@
 using System;
-using HSUF.Wpf.Core.Common;
 using HSUCF.Communication;
 using PBOX.SysNodeSet.Sdk.Model;
 using HSUF.Wpf.Core.Sdk;

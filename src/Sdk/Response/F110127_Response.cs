@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using HSUF.Wpf.Core.Common;
 using HSUCF.Communication;
 using PBOX.SysNodeSet.Sdk.Model;
 using HSUF.Wpf.Core.Sdk;
