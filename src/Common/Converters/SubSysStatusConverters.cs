@@ -7,9 +7,9 @@ namespace PBOX.SysNodeSet.Common.Converters
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-           // The unboxing cast throws if value is null or not a char; only '1' shows as on, and
-           // any other character shows as off.
-           if((char)value=='1')
+           // The unboxing cast throws if value is null or not a char; status '0' is open, as in
+           // F110127_Response, and any other character shows as off.
+           if((char)value=='0')
            {
                return "开启";
            }

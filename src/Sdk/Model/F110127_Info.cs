@@ -31,7 +31,7 @@ namespace PBOX.SysNodeSet.Sdk.Model
         public string SubsysName { [MethodImpl(MethodImplOptions.NoInlining)]get { return subsys_name; }[MethodImpl(MethodImplOptions.NoInlining)] set { subsys_name = value; this.RaisePropertyChanged(() => SubsysName); } }
         /// <summary>
         /// Held as a char, not a string or bool; the status converter compares it against the
-        /// character '1', so the code must arrive as a single character.
+        /// character '0', so the code must arrive as a single character.
         /// </summary>
         public char SubsysStatus { [MethodImpl(MethodImplOptions.NoInlining)]get { return subsys_status; }[MethodImpl(MethodImplOptions.NoInlining)] set { subsys_status = value; this.RaisePropertyChanged(() => SubsysStatus); } }
         public string SubsysAuth { [MethodImpl(MethodImplOptions.NoInlining)]get { return subsys_auth; }[MethodImpl(MethodImplOptions.NoInlining)] set { subsys_auth = value; this.RaisePropertyChanged(() => SubsysAuth); } }
