@@ -22,5 +22,10 @@ namespace PBOX.SysNodeSet.Views
             // binds to them.
             this.SetUfcViewModel<SysNodeVM>();
         }
+
+        private void SysNodeView_Loaded(object sender, RoutedEventArgs e)
+        {
+            ((SysNodeVM)DataContext).PluginLoadedCommand.Execute(null);
+        }
     }
 }
