@@ -22,5 +22,25 @@ namespace PBOX.SysNodeSet.Views
             this.SetUfcViewModel<BullinfoModVM>();
         }
 
+        private void BullinfoModWnd_Loaded(object sender, RoutedEventArgs e)
+        {
+            ((BullinfoModVM)DataContext).LoadedCommand.Execute(null);
+        }
+
+        private void BullinfoModWnd_Closed(object sender, System.EventArgs e)
+        {
+            ((BullinfoModVM)DataContext).ClosedCommand.Execute(null);
+        }
+
+        private void bullType_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        {
+            ((BullinfoModVM)DataContext).BulltypeSelectionChangedCommand.Execute(bullType.SelectedItem);
+        }
+
+        private void brachNo_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        {
+            ((BullinfoModVM)DataContext).SelectionChangedCommand.Execute(brachNo.SelectedItem);
+        }
+
     }
 }

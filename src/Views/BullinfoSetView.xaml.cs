@@ -33,5 +33,15 @@ namespace PBOX.SysNodeSet.Views
             ((HSUCF.WPF.Controls.HsDataGrid)sender).ContextMenu = null;
         }
 
+        private void BullinfoSetView_Loaded(object sender, RoutedEventArgs e)
+        {
+            ((BullinfoSetVM)DataContext).PluginLoadedCommand.Execute(null);
+        }
+
+        private void BullinfoList_Loaded(object sender, RoutedEventArgs e)
+        {
+            ((BullinfoSetVM)DataContext).DataGridLoadedCommand.Execute(sender);
+        }
+
     }
 }
