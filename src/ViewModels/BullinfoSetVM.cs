@@ -263,9 +263,9 @@ namespace PBOX.SysNodeSet.ViewModels
             // A size of 0 becomes 50 rows. The constructor's fallback is 1 and only applies when
             // the resource is missing.
             PageSize = PageSize == 0 ? 50 : PageSize;
-            // Keeps the page the user is on across reloads and searches, so a page past the end of
-            // a shorter filtered list is passed to PagedList as it stands.
-            CurrentPageIndex = CurrentPageIndex == 0 ? 1 : CurrentPageIndex;
+            // Keeps the page the user is on across reloads and searches, but no further than the
+            // last page of a shorter filtered list; page 1 when it is 0 or the list is empty.
+            CurrentPageIndex = System.Math.Max(1, System.Math.Min(CurrentPageIndex, (sourceInfoList.Count + PageSize - 1) / PageSize));
             RecordCount = sourceInfoList.Count;
             var pagedList = new PagedList<F110028_Info>(sourceInfoList, CurrentPageIndex, PageSize);
             F110028_InfoShow = pagedList;
