@@ -9,7 +9,7 @@ namespace PBOX.SysNodeSet.Sdk.Model
     /// </summary>
     public class F110028_Info : ObservableObject
     {
-        #region Filed
+        #region Field
         /// <summary>
         /// 公告编号
         /// </summary>

@@ -8,7 +8,7 @@ namespace PBOX.SysNodeSet.Sdk.Model
     /// </summary>
     public class F110126_Info : ObservableObject
     {
-        #region Filed
+        #region Field
         /// <summary>
         /// 系统序号，如：1,2
         /// </summary>

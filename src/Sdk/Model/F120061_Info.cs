@@ -8,7 +8,7 @@ namespace PBOX.SysNodeSet.Sdk.Model
     /// </summary>
     public class F120061_Info : ObservableObject
     {
-        #region Filed
+        #region Field
         /// <summary>
         /// 营业部或分部编号 
         /// </summary>

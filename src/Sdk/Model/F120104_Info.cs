@@ -7,7 +7,7 @@ namespace PBOX.SysNodeSet.Sdk.Model
     /// </summary>
     public class F120104_Info : ObservableObject
     {
-        #region Filed
+        #region Field
         /// <summary>
         /// 操作员编号
         /// </summary>
