@@ -37,9 +37,9 @@ namespace PBOX.SysNodeSet.Views
             ((BullinfoModVM)DataContext).BulltypeSelectionChangedCommand.Execute(bullType.SelectedItem);
         }
 
-        private void brachNo_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        private void branchNo_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
-            ((BullinfoModVM)DataContext).SelectionChangedCommand.Execute(brachNo.SelectedItem);
+            ((BullinfoModVM)DataContext).SelectionChangedCommand.Execute(branchNo.SelectedItem);
         }
 
     }
