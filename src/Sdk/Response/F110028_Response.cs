@@ -26,7 +26,7 @@ namespace PBOX.SysNodeSet.Sdk.Response
         /// Row counter for the Number column; it starts at 1 and is kept per response instance, so
         /// a new response restarts numbering.
         /// </summary>
-        private int i = 1;
+        private int rowNumber = 1;
 
         /// <summary>
         /// 解析响应
@@ -36,7 +36,7 @@ namespace PBOX.SysNodeSet.Sdk.Response
         {            
             Model.F110028_Info info = new Model.F110028_Info();
             // Rows are numbered in arrival order, e.g. three rows get 1, 2 and 3.
-            info.Number             = i++;
+            info.Number             = rowNumber++;
             info.InitDate           = unpacker.GetInt("init_date");
             info.BullNo             = unpacker.GetStr("bull_no");
             info.BullTitle          = unpacker.GetStr("bull_title");
