@@ -133,7 +133,7 @@ namespace PBOX.SysNodeSet.ViewModels
         {
             // Keeps the grid reference so the view model can scroll it and set its selection
             // directly.
-            get { return new RelayCommand<object>(lv => { dataGrid = lv as HsDataGrid; }); }
+            get { return new RelayCommand<object>(grid => { dataGrid = grid as HsDataGrid; }); }
         }
         public ICommand PageIndexChangeCommand
         {
@@ -290,14 +290,14 @@ namespace PBOX.SysNodeSet.ViewModels
             }
             // Looks in the filtered list, so a record hidden by the current SearchKey is not found
             // and the displayed page stays unchanged.
-            var eachX = sourceInfoList.FirstOrDefault<F110028_Info>(x => x.InitDate == _initdate && x.BullNo == _bullno);
-            if (eachX == null)
+            var newItem = sourceInfoList.FirstOrDefault<F110028_Info>(x => x.InitDate == _initdate && x.BullNo == _bullno);
+            if (newItem == null)
             {
                 return;
             }
             else
             {
-                int i = sourceInfoList.IndexOf(eachX);
+                int i = sourceInfoList.IndexOf(newItem);
                 // Guards the division on the next line. A size of 0 would throw, so it falls back
                 // to one row per page here, not the 50 used by PaginationData.
                 PageSize = PageSize == 0 ? 1 : PageSize;
@@ -308,9 +308,9 @@ namespace PBOX.SysNodeSet.ViewModels
                 CurrentPageIndex = (i + PageSize) / PageSize;
                 var pagedList = new PagedList<F110028_Info>(sourceInfoList, CurrentPageIndex, PageSize);
                 F110028_InfoShow = pagedList;
-                F110028_InfoSelected = eachX;
+                F110028_InfoSelected = newItem;
 
-                ScrollNewItemToFirst(eachX);
+                ScrollNewItemToFirst(newItem);
             }
         }
 
@@ -343,7 +343,7 @@ namespace PBOX.SysNodeSet.ViewModels
             {
                 return new ObservableCollection<F110028_Info>(
                             sourceInfoList.Where(item => //生成一个新的查询集合，按条件 SearchKey匹配查找
-                                                 item.BullTitle.Contains(SearchKey.Trim())).ToList().Distinct().ToList());
+                                                 item.BullTitle.Contains(SearchKey.Trim())).Distinct());
             }
             return sourceInfoList;
         }
