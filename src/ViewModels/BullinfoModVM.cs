@@ -193,10 +193,8 @@ namespace PBOX.SysNodeSet.ViewModels
             {
                 isUpdateOrAdd = false;
                 Title = "修改公告信息";
-                bullinfoParam = new F110028_Info();
-                // This replaces the empty model created just above. The original values are copied
-                // into the underscore fields below so UpdateBullinfo can tell whether anything
-                // changed.
+                // The original values are copied into the underscore fields below so UpdateBullinfo
+                // can tell whether anything changed.
                 bullinfoParam = ViewParam as F110028_Info;
                 currentdayint = bullinfoParam.StartDate;
                 // oldmodday keeps the saved start date. An edited forced-stop notice may keep its
@@ -370,12 +368,12 @@ namespace PBOX.SysNodeSet.ViewModels
                     if (wr.Result != null)
                     {                        
                         var collect = new ObservableCollection<NameValue>();
-                        NameValue _NameValue = new NameValue();
+                        NameValue allNameValue = new NameValue();
                         // The "全部" entry with value "!" is always first. It stands for all
                         // branches and is sent as branch 0.
-                        _NameValue.Name = "全部";
-                        _NameValue.Value = "!";
-                        collect.Add(_NameValue);
+                        allNameValue.Name = "全部";
+                        allNameValue.Value = "!";
+                        collect.Add(allNameValue);
                         foreach (var item in wr.Result.OrderBy(p => p.BranchNo))
                         {
                             // Branches whose EnableStatus is '0' are left out of the list.
@@ -388,7 +386,7 @@ namespace PBOX.SysNodeSet.ViewModels
                             }
                         }
                         // On an error, or when Result is null, the previous list is kept.
-                        Branch_InfoShow = new ObservableCollection<NameValue>(collect.ToList());
+                        Branch_InfoShow = collect;
                     }
                 }
                 else
@@ -413,10 +411,10 @@ namespace PBOX.SysNodeSet.ViewModels
                         if (wr.Result != null)
                         {                        
                             var collect = new ObservableCollection<NameValue>();
-                            NameValue _NameValue = new NameValue();
-                            _NameValue.Name = "全部";
-                            _NameValue.Value = "!";
-                            collect.Add(_NameValue);
+                            NameValue allNameValue = new NameValue();
+                            allNameValue.Name = "全部";
+                            allNameValue.Value = "!";
+                            collect.Add(allNameValue);
                             foreach (var item in wr.Result.OrderBy(p => p.OperatorNo))
                             {
                                 // Only operators with OperStatus '0' and OperatorKind '0' or '6'
@@ -432,7 +430,7 @@ namespace PBOX.SysNodeSet.ViewModels
                                     }
                                 }
                             }
-                            Operator_InfoShow = new ObservableCollection<NameValue>(collect.ToList());
+                            Operator_InfoShow = collect;
                         }
                     }
                     else
@@ -456,11 +454,11 @@ namespace PBOX.SysNodeSet.ViewModels
                 if (Branch_InfoShow != null)                
                     CheckedBranch = Branch_InfoShow?.FirstOrDefault();                
                 var operecollect = new ObservableCollection<NameValue>();
-                NameValue NameValueall1 = new NameValue();
-                NameValueall1.Name = "全部";
-                NameValueall1.Value = "!";
-                operecollect.Add(NameValueall1);
-                Operator_InfoShow = new ObservableCollection<NameValue>(operecollect.ToList());               
+                NameValue allNameValue = new NameValue();
+                allNameValue.Name = "全部";
+                allNameValue.Value = "!";
+                operecollect.Add(allNameValue);
+                Operator_InfoShow = operecollect;               
                 CheckedOperator = Operator_InfoShow?.FirstOrDefault();
             }
             else
@@ -472,7 +470,7 @@ namespace PBOX.SysNodeSet.ViewModels
                 singlebranchNameValue.Name = HsufContext.UfcDic.GetSysDictionaryByEnglishName("branch_no", HsufContext.CurrOpeartor.OperatorBranch.ToString()).DictPrompt;
                 singlebranchNameValue.Value = HsufContext.CurrOpeartor.OperatorBranch.ToString();
                 singlebranch.Add(singlebranchNameValue);
-                Branch_InfoShow = new ObservableCollection<NameValue>(singlebranch.ToList());               
+                Branch_InfoShow = singlebranch;               
                 if (Branch_InfoShow != null)
                     CheckedBranch = Branch_InfoShow?.FirstOrDefault();
                 ReqData_120104();
@@ -486,11 +484,11 @@ namespace PBOX.SysNodeSet.ViewModels
         private void InitSelParam()
         {
             var operecollect = new ObservableCollection<NameValue>();
-            NameValue NameValueall1 = new NameValue();
-            NameValueall1.Name = "全部";
-            NameValueall1.Value = "!";
-            operecollect.Add(NameValueall1);
-            Operator_InfoShow = new ObservableCollection<NameValue>(operecollect.ToList());
+            NameValue allNameValue = new NameValue();
+            allNameValue.Name = "全部";
+            allNameValue.Value = "!";
+            operecollect.Add(allNameValue);
+            Operator_InfoShow = operecollect;
             CheckedOperator = Operator_InfoShow?.FirstOrDefault();
         }
         /// <summary>
@@ -508,7 +506,7 @@ namespace PBOX.SysNodeSet.ViewModels
                 singlebranchNameValue.Name = "全部";
                 singlebranchNameValue.Value = "!";
                 singlebranch.Add(singlebranchNameValue);
-                Branch_InfoShow = new ObservableCollection<NameValue>(singlebranch.ToList());
+                Branch_InfoShow = singlebranch;
             }
             else if(HsufContext.CurrOpeartor.MainBranchNo == HsufContext.CurrOpeartor.OperatorBranch)
             {                       
@@ -521,7 +519,7 @@ namespace PBOX.SysNodeSet.ViewModels
                 singlebranchNameValue.Name = HsufContext.UfcDic.GetSysDictionaryByEnglishName("branch_no", HsufContext.CurrOpeartor.OperatorBranch.ToString()).DictPrompt;
                 singlebranchNameValue.Value = HsufContext.CurrOpeartor.OperatorBranch.ToString();
                 singlebranch.Add(singlebranchNameValue);
-                Branch_InfoShow = new ObservableCollection<NameValue>(singlebranch.ToList());
+                Branch_InfoShow = singlebranch;
             }
             if (Branch_InfoShow != null)
             {
@@ -531,11 +529,11 @@ namespace PBOX.SysNodeSet.ViewModels
                 {
                     CheckedBranch = Branch_InfoShow?.FirstOrDefault(s => s.Value.Equals("!"));
                     var operecollect = new ObservableCollection<NameValue>();
-                    NameValue NameValueall1 = new NameValue();
-                    NameValueall1.Name = "全部";
-                    NameValueall1.Value = "!";
-                    operecollect.Add(NameValueall1);
-                    Operator_InfoShow = new ObservableCollection<NameValue>(operecollect.ToList());
+                    NameValue allNameValue = new NameValue();
+                    allNameValue.Name = "全部";
+                    allNameValue.Value = "!";
+                    operecollect.Add(allNameValue);
+                    Operator_InfoShow = operecollect;
                     CheckedOperator = Operator_InfoShow?.FirstOrDefault();
                 }
                 else//反之
@@ -658,10 +656,10 @@ namespace PBOX.SysNodeSet.ViewModels
         /// 关闭页面执行动作
         /// </summary>
         /// <param name="_initdate"></param>
-        /// <param name="_bullinfo"></param>
-        private void ClosedCommandAction(int _initdate,string _bullinfo)
+        /// <param name="_bullno"></param>
+        private void ClosedCommandAction(int _initdate,string _bullno)
         {
-            ((BullinfoSetVM)this.Parent).BullinfoQry(_initdate, _bullinfo);
+            ((BullinfoSetVM)this.Parent).BullinfoQry(_initdate, _bullno);
         }
         #endregion
     }
